@@ -10,46 +10,46 @@ namespace admobDemo
     class adlistener : Android.Gms.Ads.AdListener
     {
         public delegate void AdLoadedEvent();
-        AdLoadedEvent d;
+        AdLoadedEvent adLoaded;
         public event AdLoadedEvent AdLoaded
         {
-            add { d += value; }
-            remove { d -= value; }
+            add { adLoaded += value; }
+            remove { adLoaded -= value; }
         }
         public delegate void AdClosedEvent();
-        AdClosedEvent f;
+        AdClosedEvent adClosed;
         public event AdClosedEvent AdClosed
         {
-            add { f += value; }
-            remove { f -= value; }
+            add { adClosed += value; }
+            remove { adClosed -= value; }
         }
 
         public delegate void AdOpenedEvent();
-        AdOpenedEvent g;
+        AdOpenedEvent adOpened;
         public event AdOpenedEvent AdOpened
         {
-            add { g += value; }
-            remove { g -= value; }
+            add { adOpened += value; }
+            remove { adOpened -= value; }
         }
         public override void OnAdLoaded()
         {
-            if (d != null)
-                d();
+            if (adLoaded != null)
+                adLoaded();
 
             base.OnAdLoaded();
         }
         public override void OnAdClosed()
         {
 
-            if (f != null)
-                f();
+            if (adClosed != null)
+                adClosed();
             base.OnAdClosed();
         }
         public override void OnAdOpened()
         {
 
-            if (g != null)
-                g();
+            if (adOpened != null)
+                adOpened();
             base.OnAdOpened();
         }
 
