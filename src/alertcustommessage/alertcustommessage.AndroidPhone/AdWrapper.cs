@@ -24,12 +24,10 @@ namespace admobDemo.AndroidPhone.ad
 		/// <param name="UnitID">The ad unit id.</param>
 		public static InterstitialAd ConstructFullPageAdd(Context con,string UnitID)
 		{
-			InterstitialAd inter = new InterstitialAd(con)
+			return new InterstitialAd(con)
 			{
 				AdUnitId = UnitID
 			};
-			
-			return inter;
 		}
 		/// <summary>
 		/// Constructs the standard banner.
@@ -54,8 +52,7 @@ namespace admobDemo.AndroidPhone.ad
 		/// <param name="ad">Ad.</param>
 		public static InterstitialAd CustomBuild(this InterstitialAd ad)
 		{
-			var adRequestBuilder = new AdRequest.Builder();
-            ad.LoadAd(adRequestBuilder.Build());
+			ad.LoadAd(new AdRequest.Builder().Build());
 			
 			return ad;
 		}
@@ -66,8 +63,7 @@ namespace admobDemo.AndroidPhone.ad
 		/// <param name="ad">Ad.</param>
 		public static AdView CustomBuild(this AdView ad)
 		{
-			var adRequestBuilder = new AdRequest.Builder();
-			ad.LoadAd(adRequestBuilder.Build());
+			ad.LoadAd(new AdRequest.Builder().Build());
 			
 			return ad;
 		}
